@@ -1,7 +1,5 @@
-using FontAwesome;
 using LibVLCSharp.Forms.Shared;
 using LibVLCSharp.Forms.Shared.Converters;
-using LibVLCSharp.Forms.Shared.Effects;
 using System.Diagnostics.CodeAnalysis;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

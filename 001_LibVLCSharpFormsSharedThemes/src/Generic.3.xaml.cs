@@ -8,6 +8,8 @@ namespace LibVLCSharp.Forms.Shared.Themes
     {
         private sealed partial class u
         {
+            internal object[] parentValues;
+
             /// <summary>
             /// Builds the whole control tree in code and returns its root Grid. Every call creates
             /// a new set of views, so each templated control gets its own parts.
@@ -332,11 +334,9 @@ namespace LibVLCSharp.Forms.Shared.Themes
                         {
                             return value;
                         }
-                        // The IsResourcesCreated check comes first so the lookup only reads
-                        // dictionaries that already exist and does not create an empty one on a
-                        // provider that never had resources.
-                        if (parent is IResourcesProvider provider && provider.IsResourcesCreated
-                            && provider.Resources.TryGetValue(key, out value))
+                        // Reading Resources creates an empty dictionary on an element that
+                        // never had one, where the key is then not found.
+                        if (parent is VisualElement provider && provider.Resources.TryGetValue(key, out value))
                         {
                             return value;
                         }

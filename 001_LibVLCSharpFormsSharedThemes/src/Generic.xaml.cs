@@ -15,6 +15,18 @@ namespace LibVLCSharp.Forms.Shared.Themes
         {
             // Required; without it the dictionary stays empty of XAML-defined entries.
             InitializeComponent();
+            Add("TrackViewCellDataTemplate", CreateTrackViewCellTemplate());
+            Add(new Style(typeof(PlaybackControls))
+            {
+                Setters =
+                {
+                    new Setter
+                    {
+                        Property = TemplatedView.ControlTemplateProperty,
+                        Value = new ControlTemplate(() => new u { parentValues = new object[] { this } }.LoadDataTemplate())
+                    }
+                }
+            });
         }
     }
 }

@@ -129,7 +129,7 @@ namespace Org.Galrivex.Libvlc {
 		static Delegate GetAreViewsAttachedHandler ()
 		{
 			if (cb_areViewsAttached_AreViewsAttached_Z == null)
-				cb_areViewsAttached_AreViewsAttached_Z = new _JniMarshal_PP_B (n_AreViewsAttached);
+				cb_areViewsAttached_AreViewsAttached_Z = new _JniMarshal_PP_Z (n_AreViewsAttached);
 			return cb_areViewsAttached_AreViewsAttached_Z;
 		}
 
