@@ -1,5 +1,5 @@
 // Stand-in for the Android runtime (Mono.Android and Java.Interop), which needs an Android device and
-// its JVM. It holds only what the binding of parts 002 and 003 uses. A handle is a number in a table:
+// its JVM. It holds only what the IVLCVout binding uses. A handle is a number in a table:
 // a Java.Lang.Object made with new is the Java object behind its own handle, and a JNI call on a
 // handle runs on that object, as a Java method or as the native that a bound interface registers.
 using System;
