@@ -6,7 +6,7 @@ namespace LibVLCSharp.Forms.Shared.Themes
 {
     public partial class Generic
     {
-        private sealed partial class u
+        private sealed partial class PlaybackControlsTemplate
         {
             internal object[] parentValues;
 

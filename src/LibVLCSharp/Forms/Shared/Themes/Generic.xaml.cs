@@ -23,7 +23,7 @@ namespace LibVLCSharp.Forms.Shared.Themes
                     new Setter
                     {
                         Property = TemplatedView.ControlTemplateProperty,
-                        Value = new ControlTemplate(() => new u { parentValues = new object[] { this } }.LoadDataTemplate())
+                        Value = new ControlTemplate(() => new PlaybackControlsTemplate { parentValues = new object[] { this } }.LoadDataTemplate())
                     }
                 }
             });
