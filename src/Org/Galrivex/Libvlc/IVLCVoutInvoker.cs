@@ -148,8 +148,7 @@ namespace Org.Galrivex.Libvlc {
 			try {
 				// A null argument pointer is valid only because the signature takes no parameters.
 				// The Java boolean comes back as a C# bool.
-				var __rm = _members_org_galrivex_libvlc_IVLCVout.InstanceMethods.InvokeAbstractBooleanMethod (__id, this, null);
-				return __rm;
+				return _members_org_galrivex_libvlc_IVLCVout.InstanceMethods.InvokeAbstractBooleanMethod (__id, this, null);
 			} finally {
 			}
 		}
@@ -320,7 +319,7 @@ namespace Org.Galrivex.Libvlc {
 			const string __id = "setSubtitlesSurface.(Landroid/graphics/SurfaceTexture;)V";
 			try {
 				var __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : p0.Handle);
 				_members_org_galrivex_libvlc_IVLCVout.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
 			} finally {
 				global::System.GC.KeepAlive (p0);
@@ -353,7 +352,7 @@ namespace Org.Galrivex.Libvlc {
 			const string __id = "setSubtitlesSurface.(Landroid/view/Surface;Landroid/view/SurfaceHolder;)V";
 			try {
 				var __args = stackalloc JniArgumentValue [2];
-				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : p0.Handle);
 				// Slots must follow the signature order, Surface first and SurfaceHolder second.
 				// Swapping them would hand Java a reference of the wrong type.
 				__args [1] = new JniArgumentValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
@@ -391,7 +390,7 @@ namespace Org.Galrivex.Libvlc {
 			const string __id = "setSubtitlesView.(Landroid/view/SurfaceView;)V";
 			try {
 				var __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : p0.Handle);
 				_members_org_galrivex_libvlc_IVLCVout.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
 			} finally {
 				global::System.GC.KeepAlive (p0);
@@ -422,7 +421,7 @@ namespace Org.Galrivex.Libvlc {
 			const string __id = "setSubtitlesView.(Landroid/view/TextureView;)V";
 			try {
 				var __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : p0.Handle);
 				_members_org_galrivex_libvlc_IVLCVout.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
 			} finally {
 				global::System.GC.KeepAlive (p0);
@@ -450,7 +449,7 @@ namespace Org.Galrivex.Libvlc {
 			const string __id = "setVideoSurface.(Landroid/graphics/SurfaceTexture;)V";
 			try {
 				var __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : p0.Handle);
 				_members_org_galrivex_libvlc_IVLCVout.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
 			} finally {
 				global::System.GC.KeepAlive (p0);
@@ -479,7 +478,7 @@ namespace Org.Galrivex.Libvlc {
 			const string __id = "setVideoSurface.(Landroid/view/Surface;Landroid/view/SurfaceHolder;)V";
 			try {
 				var __args = stackalloc JniArgumentValue [2];
-				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : p0.Handle);
 				// Same ordering rule as the subtitles overload: Surface in slot 0, SurfaceHolder
 				// in slot 1.
 				__args [1] = new JniArgumentValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
@@ -512,7 +511,7 @@ namespace Org.Galrivex.Libvlc {
 			const string __id = "setVideoView.(Landroid/view/SurfaceView;)V";
 			try {
 				var __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : p0.Handle);
 				_members_org_galrivex_libvlc_IVLCVout.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
 			} finally {
 				global::System.GC.KeepAlive (p0);
@@ -540,7 +539,7 @@ namespace Org.Galrivex.Libvlc {
 			const string __id = "setVideoView.(Landroid/view/TextureView;)V";
 			try {
 				var __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : p0.Handle);
 				_members_org_galrivex_libvlc_IVLCVout.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
 			} finally {
 				global::System.GC.KeepAlive (p0);
